@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -26,6 +27,23 @@ namespace MainApplication.Tests
             Assert.Equal("The original signal is invalid.", Resources.errorinvalidoriginalsignal);
             Assert.Equal("Get trigonometric values dinamically", Resources.dynamictrigonometricvalues);
             Assert.Equal("Add scalar on values of the signal", Resources.scalaroperation_text);
+        }
+
+        [Fact]
+        public void EveryImageIsABitmap()
+        {
+            var images = ValuesOf<Bitmap>();
+            Assert.Equal(62, images.Length);
+            Assert.All(images, Assert.NotNull);
+            Assert.Equal(new Size(40, 40), Resources.imgwavelet40x40.Size);
+        }
+
+        [Fact]
+        public void EveryIconIsAnIcon()
+        {
+            var icons = ValuesOf<Icon>();
+            Assert.Equal(3, icons.Length);
+            Assert.All(icons, Assert.NotNull);
         }
 
         [Fact]
